@@ -1,0 +1,76 @@
+using System;
+using System.IO;
+using System.Linq;
+using Phone;
+using Xunit;
+
+namespace MpPlayer.Tests
+{
+    /// <summary>Each test starts the app from its MainLauncher activity and taps, as the phone does.</summary>
+    public class AppTests
+    {
+        static string[] Screen(params string[] taps)
+        {
+            var console = Console.Out;
+            var screen = new StringWriter();
+            Console.SetOut(screen);
+            try
+            {
+                Launcher.Start();
+                foreach (var tap in taps)
+                    Launcher.Tap(tap);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return screen.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        static string[] Sound(params string[] taps)
+        {
+            return Screen(taps).Where(line => !line.StartsWith("row ") && !line.StartsWith("[")).ToArray();
+        }
+
+        [Fact]
+        public void StartShowsTheTwelveTracks()
+        {
+            var rows = Screen().Where(line => line.StartsWith("row ")).ToArray();
+            Assert.Equal(12, rows.Length);
+            Assert.EndsWith("Ey Hasnain Ke Nana | Milad Raza Qadri", rows[0]);
+            Assert.EndsWith("Me to khud un ke dar ke ghaulm hun | Nabina Girl", rows[11]);
+        }
+
+        [Fact]
+        public void ThumbnailShowsTheDrawableThatTheConverterKnowsAndZeroOtherwise()
+        {
+            var rows = Screen();
+            Assert.Contains("row 3: drawable 2130837530 | Mula ya saly wasly daheman | Unknown", rows);
+            Assert.Contains("row 0: drawable 0 | Ey Hasnain Ke Nana | Milad Raza Qadri", rows);
+        }
+
+        [Fact]
+        public void PickingARowPlaysItsTrackAndStopsTheOneBefore()
+        {
+            Assert.Equal(new[] { "a6 started", "a6 stopped", "a2 started" }, Sound("item listview1 4", "item listview1 0"));
+        }
+
+        [Fact]
+        public void NextAndPreviousPlayTheNeighbouringTracks()
+        {
+            Assert.Equal(new[] { "a3 started", "a3 stopped", "a2 started" }, Sound("click btnpause", "click btnstop"));
+        }
+
+        [Fact]
+        public void PlayPausePausesAndResumesThePickedTrack()
+        {
+            Assert.Equal(new[] { "a6 started", "a6 paused", "a6 started" }, Sound("item listview1 4", "click btnstart", "click btnstart"));
+        }
+
+        [Fact]
+        public void PlayPauseBeforeAnyPickPlaysNothing()
+        {
+            Assert.Empty(Sound("click btnstart"));
+        }
+    }
+}
