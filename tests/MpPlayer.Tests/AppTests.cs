@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Diagnostics;
 using System.Linq;
+using MvvmCross.Platform;
+using MvvmCross.Platform.Platform;
 using Phone;
 using Xunit;
 
@@ -25,6 +28,13 @@ namespace MpPlayer.Tests
                 Console.SetOut(console);
             }
             return screen.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        class DebugOutput : TraceListener
+        {
+            public readonly StringWriter Lines = new StringWriter();
+            public override void Write(string message) { Lines.Write(message); }
+            public override void WriteLine(string message) { Lines.WriteLine(message); }
         }
 
         static string[] Sound(params string[] taps)
@@ -68,9 +78,42 @@ namespace MpPlayer.Tests
         }
 
         [Fact]
+        public void NextAndPreviousStepFromThePickedTrack()
+        {
+            Assert.Equal(new[] { "a6 started", "a6 stopped", "a7 started", "a7 stopped", "a6 started" },
+                Sound("item listview1 4", "click btnpause", "click btnstop"));
+        }
+
+        [Fact]
+        public void PlayPauseAfterNextPausesTheTrackThatPlays()
+        {
+            Assert.Equal(new[] { "a3 started", "a3 paused" }, Sound("click btnpause", "click btnstart"));
+        }
+
+        [Fact]
         public void PlayPauseBeforeAnyPickPlaysNothing()
         {
             Assert.Empty(Sound("click btnstart"));
+        }
+
+        [Fact]
+        public void SetupsTraceWritesFormattedMessagesAndReportsABadFormat()
+        {
+            Screen();
+            var output = new DebugOutput();
+            Trace.Listeners.Add(output);
+            try
+            {
+                var trace = Mvx.Resolve<IMvxTrace>();
+                trace.Trace(MvxTraceLevel.Diagnostic, "Naats", "{0} tracks", 12);
+                trace.Trace(MvxTraceLevel.Diagnostic, "Naats", "{0 tracks", 12);
+            }
+            finally
+            {
+                Trace.Listeners.Remove(output);
+            }
+            Assert.Equal(new[] { "Naats:Diagnostic:12 tracks", "Naats:Error:Exception during trace of Diagnostic {0 tracks" },
+                output.Lines.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
         }
     }
 }

@@ -25,8 +25,8 @@ namespace MpPlayer.Core.ViewModels
             set { _naats = value; RaisePropertyChanged(() => Naats); }
         }
         /// <summary>
-        /// Index starts at 0 but SelectAudio stays null until the first next or previous step, so
-        /// the first NextCommand plays the second track.
+        /// Index starts at 0 but SelectAudio stays null until the first pick, next or previous
+        /// step, so the first NextCommand plays the second track.
         /// </summary>
         public Action AudioChanged { get; set; }
 
@@ -183,9 +183,8 @@ namespace MpPlayer.Core.ViewModels
             }
         }
         /// <summary>
-        /// Playback is started by the track id, not by Url. SelectAudio and Index are left
-        /// unchanged here, so a later next or previous step starts from the old position, not from
-        /// this track.
+        /// Playback is started by the track id, not by Url. Index, SelectAudio and the track's
+        /// IsPlaying move to this track, so a later next or previous step starts from it.
         /// </summary>
         private async void DoDownlaodNaatCommand(Naat naat)
         {
@@ -193,6 +192,9 @@ namespace MpPlayer.Core.ViewModels
             {
                 SelectAudio.IsPlaying = false;
             }
+            Index = Naats.IndexOf(naat);
+            SelectAudio = naat;
+            naat.IsPlaying = true;
             AudioService.PlayAudio(naat._id);
             // This sets the view model's IsPlaying, not the naat's own flag.
             IsPlaying = true;
@@ -237,6 +239,7 @@ namespace MpPlayer.Core.ViewModels
                 Naats[Index].IsPlaying = true;
                 AudioService.PlayAudio(SelectAudio._id);
             }
+            IsPlaying = true;
         }
 
         #endregion
@@ -300,6 +303,7 @@ namespace MpPlayer.Core.ViewModels
                 Naats[Index].IsPlaying = true;
                 AudioService.PlayAudio(SelectAudio._id);
             }
+            IsPlaying = true;
         }
         #endregion
         #endregion
