@@ -1,6 +1,7 @@
 // Stand-ins for the device's media player (Android.Media) and for Google Mobile Ads
-// (Android.Gms.Ads). There is no device here: the player's sound is a line on standard output
-// naming the raw resource. The ad service is not rebuilt: its calls are accepted and no ad is shown.
+// (Android.Gms.Ads). There is no device here: the player's sound, and its release, is a line on
+// standard output naming the raw resource. The ad service is not rebuilt: its calls are accepted,
+// no ad loads and none is shown.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -37,6 +38,11 @@ namespace Android.Media
         {
             Console.WriteLine(_name + " stopped");
         }
+
+        public void Release()
+        {
+            Console.WriteLine(_name + " released");
+        }
     }
 }
 
@@ -65,6 +71,13 @@ namespace Android.Gms.Ads
         }
     }
 
+    public abstract class AdListener
+    {
+        public virtual void OnAdLoaded()
+        {
+        }
+    }
+
     public class InterstitialAd
     {
         public InterstitialAd(Context context)
@@ -72,6 +85,8 @@ namespace Android.Gms.Ads
         }
 
         public string AdUnitId { get; set; }
+
+        public AdListener AdListener { get; set; }
 
         public void LoadAd(AdRequest request)
         {

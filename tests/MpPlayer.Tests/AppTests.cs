@@ -52,23 +52,23 @@ namespace MpPlayer.Tests
         }
 
         [Fact]
-        public void ThumbnailShowsTheDrawableThatTheConverterKnowsAndZeroOtherwise()
+        public void ThumbnailShowsTheConvertersDrawableForEveryTrack()
         {
-            var rows = Screen();
-            Assert.Contains("row 3: drawable 2130837530 | Mula ya saly wasly daheman | Unknown", rows);
-            Assert.Contains("row 0: drawable 0 | Ey Hasnain Ke Nana | Milad Raza Qadri", rows);
+            var rows = Screen().Where(line => line.StartsWith("row ")).ToArray();
+            Assert.Contains("row 0: drawable 2130837530 | Ey Hasnain Ke Nana | Milad Raza Qadri", rows);
+            Assert.All(rows, row => Assert.Contains(": drawable 2130837530 | ", row));
         }
 
         [Fact]
-        public void PickingARowPlaysItsTrackAndStopsTheOneBefore()
+        public void PickingARowPlaysItsTrackAndStopsAndReleasesTheOneBefore()
         {
-            Assert.Equal(new[] { "a6 started", "a6 stopped", "a2 started" }, Sound("item listview1 4", "item listview1 0"));
+            Assert.Equal(new[] { "a6 started", "a6 stopped", "a6 released", "a2 started" }, Sound("item listview1 4", "item listview1 0"));
         }
 
         [Fact]
         public void NextAndPreviousPlayTheNeighbouringTracks()
         {
-            Assert.Equal(new[] { "a3 started", "a3 stopped", "a2 started" }, Sound("click btnpause", "click btnstop"));
+            Assert.Equal(new[] { "a3 started", "a3 stopped", "a3 released", "a2 started" }, Sound("click btnpause", "click btnstop"));
         }
 
         [Fact]
@@ -80,7 +80,7 @@ namespace MpPlayer.Tests
         [Fact]
         public void NextAndPreviousStepFromThePickedTrack()
         {
-            Assert.Equal(new[] { "a6 started", "a6 stopped", "a7 started", "a7 stopped", "a6 started" },
+            Assert.Equal(new[] { "a6 started", "a6 stopped", "a6 released", "a7 started", "a7 stopped", "a7 released", "a6 started" },
                 Sound("item listview1 4", "click btnpause", "click btnstop"));
         }
 

@@ -10,7 +10,7 @@ namespace MpPlayer.Droid.Converter
         /// <summary>
         /// Every recognised name maps to the same drawable, and any other name gives 0. The value
         /// must not be null because name.Equals is called on it. The match is case-sensitive, so
-        /// "ReciterThree.JPG" and "ReciterThree.jpg" are separate cases.
+        /// "AmjadSabri.JPG" and "AmjadSabri.jpg" are separate cases.
         /// </summary>
         protected override int Convert(string value, Type targetType, object parameter, CultureInfo culture)
         {
@@ -18,15 +18,15 @@ namespace MpPlayer.Droid.Converter
 		   var name =value;
             // Each check sets the same result, so the mix of plain if and else-if does not change
             // the outcome.
-            if (name.Equals("ReciterOne.jpg"))
+            if (name.Equals("MiladRazaQadri.jpg"))
             {
                 result =Resource.Drawable.naaterasol;
             }
-            if (name.Equals("ReciterTwo.jpg"))
+            if (name.Equals("JunaidJamshed.jpg"))
             {
                 result =Resource.Drawable.naaterasol;
             }
-            else if (name.Equals("ReciterThree.JPG"))
+            else if (name.Equals("AmjadSabri.JPG"))
             {
                 result = Resource.Drawable.naaterasol;
             }
@@ -39,23 +39,23 @@ namespace MpPlayer.Droid.Converter
             {
                 result =Resource.Drawable.naaterasol;
             }
-            if (name.Equals("ReciterTwo.jpg"))
+            if (name.Equals("JunaidJamshed.jpg"))
             {
                 result = Resource.Drawable.naaterasol;
             }
-            else if (name.Equals("ReciterFour.jpg"))
+            else if (name.Equals("AbdurRaufRufi.jpg"))
             {
                 result =Resource.Drawable.naaterasol;
             }
-            if (name.Equals("ReciterThree.JPG"))
+            if (name.Equals("AmjadSabri.JPG"))
             {
                 result = Resource.Drawable.naaterasol;
             }
-            else if (name.Equals("ReciterFive.jpg"))
+            else if (name.Equals("MuhammadTariq.jpg"))
             {
                 result =Resource.Drawable.naaterasol;
             }
-            if (name.Equals("ReciterThree.jpg"))
+            if (name.Equals("AmjadSabri.jpg"))
             {
                 result = Resource.Drawable.naaterasol;
             }

@@ -27,12 +27,15 @@ namespace MpPlayer.Droid.Service
 		void IAudioService.PlayAudio(string fileName)
 		{
 
-			// Stops the current recitation before the player is replaced, so two recitations never
-			// play at once.
+			// Stops and releases the current recitation's player before it is replaced, so two
+			// recitations never play at once and no player is left holding the device's resources.
 			if (_player != null)
+			{
 				_player.Stop();
+				_player.Release();
+			}
 			// The name must match one of the raw resource names exactly, and each name matches at
-			// most one branch. An unrecognised name leaves _player pointing at the old, stopped
+			// most one branch. An unrecognised name leaves _player pointing at the old, released
 			// player.
 			if (fileName == "a2")
 			{

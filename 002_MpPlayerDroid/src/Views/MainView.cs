@@ -24,14 +24,29 @@ namespace MpPlayer.Droid.Views
 				.Build();
 			mAdView.LoadAd(adRequest);
 			// The interstitial uses its own unit id and a plain request without the test-device
-			// setting.
+			// setting. It loads asynchronously, so it is shown once it has loaded.
 			InterstitialAd interstitialAd = new InterstitialAd(this);
 			interstitialAd.AdUnitId = "ca-app-pub-0000000000000000/0000000000";
+			interstitialAd.AdListener = new ShowWhenLoaded(interstitialAd);
 			AdRequest.Builder builder = new AdRequest.Builder();
 			interstitialAd.LoadAd(builder.Build());
-			interstitialAd.Show();
 
 	    }
+
+		class ShowWhenLoaded : AdListener
+		{
+			readonly InterstitialAd _interstitialAd;
+
+			public ShowWhenLoaded(InterstitialAd interstitialAd)
+			{
+				_interstitialAd = interstitialAd;
+			}
+
+			public override void OnAdLoaded()
+			{
+				_interstitialAd.Show();
+			}
+		}
 
     }
 }
