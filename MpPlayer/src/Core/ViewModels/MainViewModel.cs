@@ -24,10 +24,6 @@ namespace MpPlayer.Core.ViewModels
             get { return _naats; }
             set { _naats = value; RaisePropertyChanged(() => Naats); }
         }
-        /// <summary>
-        /// Index starts at 0 but SelectAudio stays null until the first pick, next or previous
-        /// step, so the first NextCommand plays the second track.
-        /// </summary>
         public Action AudioChanged { get; set; }
 
         private string _next;
@@ -48,6 +44,10 @@ namespace MpPlayer.Core.ViewModels
             get { return _selectAudio; }
             set { _selectAudio = value; RaisePropertyChanged(() => SelectAudio); }
         }
+        /// <summary>
+        /// Index starts at 0 but SelectAudio stays null until the first pick, next or previous
+        /// step, so the first NextCommand plays the second track.
+        /// </summary>
         public int Index { get; set; }
 
         public IMvxFileStoreAsync FileStoreAsync { get; set; }
